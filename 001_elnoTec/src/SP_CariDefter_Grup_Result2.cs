@@ -1,0 +1,33 @@
+namespace elnoTec
+{
+    using System;
+    
+    /// <summary>
+    /// Holds one SP_CariDefter_Grup row where MusID, CariID and PolID are all nullable, so each can
+    /// be absent.
+    /// </summary>
+    public class SP_CariDefter_Grup_Result2
+    {
+        public Nullable<int> IslemTipi { get; set; }
+        public Nullable<System.DateTime> BelgeTarihi { get; set; }
+        /// <summary>
+        /// Kur is a double, unlike the decimal amounts, so combining them needs an explicit
+        /// conversion.
+        /// </summary>
+        public Nullable<double> Kur { get; set; }
+        public string HesapReferans { get; set; }
+        public Nullable<System.DateTime> VadeTarihi { get; set; }
+        public Nullable<int> GrupID { get; set; }
+        public string Doviz { get; set; }
+        public Nullable<System.DateTime> IslemTarihi { get; set; }
+        public string Aciklama { get; set; }
+        public Nullable<decimal> Borc { get; set; }
+        public Nullable<decimal> Alacak { get; set; }
+        public Nullable<decimal> BorcTL { get; set; }
+        public Nullable<decimal> AlacakTL { get; set; }
+        public Nullable<int> MusID { get; set; }
+        public Nullable<int> CariID { get; set; }
+        public Nullable<int> PolID { get; set; }
+        public string BelgeNo { get; set; }
+    }
+}

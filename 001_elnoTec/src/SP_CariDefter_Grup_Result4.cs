@@ -1,0 +1,31 @@
+namespace elnoTec
+{
+    using System;
+    
+    /// <summary>
+    /// Holds one SP_CariDefter_Grup row. MusID, CariID and PolID are non-nullable ints, so a null
+    /// value in the returned data cannot be stored here.
+    /// </summary>
+    public class SP_CariDefter_Grup_Result4
+    {
+        public Nullable<int> IslemTipi { get; set; }
+        public Nullable<System.DateTime> BelgeTarihi { get; set; }
+        /// <summary>
+        /// Kur is a double, unlike the decimal amounts.
+        /// </summary>
+        public Nullable<double> Kur { get; set; }
+        public string HesapReferans { get; set; }
+        public Nullable<System.DateTime> VadeTarihi { get; set; }
+        public string Doviz { get; set; }
+        public Nullable<System.DateTime> IslemTarihi { get; set; }
+        public string Aciklama { get; set; }
+        public Nullable<decimal> Borc { get; set; }
+        public Nullable<decimal> Alacak { get; set; }
+        public Nullable<decimal> BorcTL { get; set; }
+        public Nullable<decimal> AlacakTL { get; set; }
+        public int MusID { get; set; }
+        public int CariID { get; set; }
+        public int PolID { get; set; }
+        public string BelgeNo { get; set; }
+    }
+}

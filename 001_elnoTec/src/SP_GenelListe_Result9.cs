@@ -1,0 +1,202 @@
+namespace elnoTec
+{
+    using System;
+    
+    
+    /// <summary>
+    /// Entity Framework fills this class by matching each property name to a column of the
+    /// stored-procedure result, so renaming or deleting a property stops that column from loading.
+    /// Properties have no logic, so any value the procedure returns is kept as it is.
+    /// </summary>
+    public class SP_GenelListe_Result9
+    {
+        /// <summary>
+        /// Non-nullable, so the result must never return NULL in this column, or Entity Framework
+        /// throws while reading the row. Values not marked Nullable must always be present.
+        /// </summary>
+        public int PolId { get; set; }
+        public string PoliceNo { get; set; }
+        public string ZeyilNo { get; set; }
+        public string YenilemeNo { get; set; }
+        public string SaglikNo { get; set; }
+        public string SigortaliAdi { get; set; }
+        public Nullable<System.DateTime> TanzimTarihi { get; set; }
+        public string Brans { get; set; }
+        public string Plaka { get; set; }
+        public string AltAcente { get; set; }
+        public Nullable<decimal> NetPrim { get; set; }
+        public Nullable<decimal> BrutPrim { get; set; }
+        public Nullable<decimal> Komisyon { get; set; }
+        public string UrunKodu { get; set; }
+        public string SirketKodu { get; set; }
+        public string TCVergiNo { get; set; }
+        public Nullable<System.DateTime> BaslangicTarihi { get; set; }
+        public Nullable<System.DateTime> BitisTarihi { get; set; }
+        public Nullable<decimal> DKomisyon { get; set; }
+        public string AcenteNo { get; set; }
+        public Nullable<int> AcenteID { get; set; }
+        public Nullable<int> SirketID { get; set; }
+        public Nullable<int> PoliceTipi { get; set; }
+        public string Aciklama { get; set; }
+        public string Dokuman { get; set; }
+        public Nullable<int> BransNo { get; set; }
+        public Nullable<int> PerID { get; set; }
+        public string tescilKod { get; set; }
+        public string tescilNo { get; set; }
+        public Nullable<bool> isTC { get; set; }
+        public Nullable<int> TemsilciID { get; set; }
+        public Nullable<bool> isAktif { get; set; }
+        public string ZeyilKodu { get; set; }
+        public string ZeyilAdi { get; set; }
+        public Nullable<decimal> AKomisyon { get; set; }
+        public Nullable<bool> isTramer { get; set; }
+        public Nullable<System.DateTime> TramerTarihi { get; set; }
+        public Nullable<int> Durum { get; set; }
+        public Nullable<int> TramerID { get; set; }
+        public Nullable<bool> YenilemeMi { get; set; }
+        public Nullable<int> YenilemeTemsilciID { get; set; }
+        public Nullable<int> MusID { get; set; }
+        public Nullable<int> Ay { get; set; }
+        public Nullable<int> Yil { get; set; }
+        public Nullable<int> PoliceSayisi { get; set; }
+        public Nullable<bool> SanalPos { get; set; }
+        public string AracMarkasi { get; set; }
+        public string AracMarkaTipi { get; set; }
+        public string AracKodu { get; set; }
+        public string AracModelYili { get; set; }
+        /// <summary>
+        /// Kept as a string, not a DateTime, so sorting or comparing it runs on text and any date
+        /// arithmetic needs parsing first. The same holds for SigortaliDogumTarihi, AracVizeTarihi
+        /// and AracModelYili.
+        /// </summary>
+        public string TrafikTescilTarihi { get; set; }
+        public string SigortaliIlAdi { get; set; }
+        public string SigortaliDogumTarihi { get; set; }
+        public string SigortaliEPosta { get; set; }
+        public string AracMotorNo { get; set; }
+        public string AracSasiNo { get; set; }
+        public Nullable<System.DateTime> KayitTarihi { get; set; }
+        public Nullable<decimal> NetPrimTL { get; set; }
+        public Nullable<decimal> GiderVergisi { get; set; }
+        public Nullable<decimal> GiderVergisiTL { get; set; }
+        public Nullable<decimal> YSV { get; set; }
+        public Nullable<decimal> YSVTL { get; set; }
+        public Nullable<decimal> TrafikGelistirmeFonu { get; set; }
+        public Nullable<decimal> TrafikGelistirmeFonuTL { get; set; }
+        public Nullable<decimal> GuvenceHesapPayi { get; set; }
+        public Nullable<decimal> GuvenceHesapPayiTL { get; set; }
+        public Nullable<decimal> BrutPrimTL { get; set; }
+        public Nullable<decimal> KomisyonTL { get; set; }
+        public string DovizTipi { get; set; }
+        /// <summary>
+        /// This is a double while every amount here is a decimal, so multiplying an amount by it
+        /// needs an explicit cast in C#. Those casts can also carry floating-point rounding into
+        /// the money figures.
+        /// </summary>
+        public Nullable<double> Kur { get; set; }
+        public string SigortaliAdres { get; set; }
+        public string SigortaliSoyadi { get; set; }
+        public string SigortaEttirenAdi { get; set; }
+        public string SigortaEttirenSoyadi { get; set; }
+        public string SigortaEttirenTCVergi { get; set; }
+        public string SirketKullanici { get; set; }
+        public string AracTrafikCikis { get; set; }
+        public string AracKullanimTarzi { get; set; }
+        public string SigortaEttirenAdresNo { get; set; }
+        public string SigortaEttirenAdresi { get; set; }
+        public Nullable<int> TahsilatSekli { get; set; }
+        public string SigortaliIlceAdi { get; set; }
+        public string SigortaEttirenIlAdi { get; set; }
+        public string SigortaEttirenIlceAdi { get; set; }
+        public string SigortaEttirenIlKodu { get; set; }
+        public string SigortaEttirenIlceKodu { get; set; }
+        public Nullable<bool> SigortaEttirenisTC { get; set; }
+        public Nullable<int> YenilemeDurum { get; set; }
+        public string YenilemeSonuc { get; set; }
+        public Nullable<decimal> DKomisyonTL { get; set; }
+        public Nullable<decimal> AKomisyonTL { get; set; }
+        public string SigortaliTelefon { get; set; }
+        public string SigortaEttirenTelefon { get; set; }
+        public string SigortaEttirenEPosta { get; set; }
+        public Nullable<int> TahsilatHesapID { get; set; }
+        public string DaskPoliceNo { get; set; }
+        public string SigortaliUnvani { get; set; }
+        public string SigortaliIlKodu { get; set; }
+        public string SigortaliIlceKodu { get; set; }
+        public string RizikoAdres { get; set; }
+        public string RizikoIlKodu { get; set; }
+        public string RizikoIlceKodu { get; set; }
+        public string RizikoIl { get; set; }
+        public string RizikoIlce { get; set; }
+        public string AracYolcuSayisi { get; set; }
+        public string AracVizeTarihi { get; set; }
+        public string YenilemeSirket { get; set; }
+        public string YenilemeAcente { get; set; }
+        public string YenilemePolice { get; set; }
+        public Nullable<int> TeklifID { get; set; }
+        public string HataLog { get; set; }
+        public Nullable<int> SKimlikTipi { get; set; }
+        public Nullable<int> SEKimlikTipi { get; set; }
+        public string YenilemeYNo { get; set; }
+        public string OncekiSirketKodu { get; set; }
+        public string OncekiAcenteKodu { get; set; }
+        public string OncekiPoliceNo { get; set; }
+        public string OncekiYenilemeNo { get; set; }
+        public string Ada { get; set; }
+        public string Pafta { get; set; }
+        public string Parsel { get; set; }
+        public string SayfaNo { get; set; }
+        public string YapiTarzi { get; set; }
+        public string ToplatKat { get; set; }
+        public string KKullanimSekli { get; set; }
+        public Nullable<int> YuzOlcumu { get; set; }
+        public string InsaaYili { get; set; }
+        public Nullable<int> SubeID { get; set; }
+        public Nullable<bool> SosyalYardim { get; set; }
+        public string YDokuman { get; set; }
+        public string AnneAdi { get; set; }
+        public string BabaAdi { get; set; }
+        public string Cinsiyet { get; set; }
+        public string Cep { get; set; }
+        public string DogumYeri { get; set; }
+        /// <summary>
+        /// A DateTime, unlike the string birth date SigortaliDogumTarihi above, so the two can
+        /// differ in format and in nullness for the same row.
+        /// </summary>
+        public Nullable<System.DateTime> DogumTarihi { get; set; }
+        public string MedeniDurum { get; set; }
+        public string PasaportNo { get; set; }
+        public string DainiMurtehin { get; set; }
+        public Nullable<System.DateTime> MutabakatDonemi { get; set; }
+        public string Teminat { get; set; }
+        public string Notlar { get; set; }
+        public string PoliceReferans { get; set; }
+        public Nullable<bool> OtoPilot { get; set; }
+        public Nullable<int> PoliceTuru { get; set; }
+        public Nullable<bool> isPolice { get; set; }
+        public string SirketPartaj { get; set; }
+        public string Kilit { get; set; }
+        public Nullable<bool> Kilitli { get; set; }
+        public Nullable<System.DateTime> RejistroTarihi { get; set; }
+        public string SirketAdi { get; set; }
+        public string SubeAdi { get; set; }
+        public string AcenteAdi { get; set; }
+        public string Telefon { get; set; }
+        public string Telefon1 { get; set; }
+        public string EPosta { get; set; }
+        public string Meslegi { get; set; }
+        public Nullable<int> kvkk { get; set; }
+        public string PerAdi { get; set; }
+        /// <summary>
+        /// Non-nullable like PolId, so the procedure must always supply a value for this column.
+        /// </summary>
+        public int Grup { get; set; }
+        public Nullable<int> Gorusme { get; set; }
+        /// <summary>
+        /// A separate column from BrutPrim; each is filled only from its own result column.
+        /// </summary>
+        public Nullable<decimal> BrutPrim1 { get; set; }
+        public Nullable<int> Zeyil { get; set; }
+        public Nullable<int> Capraz { get; set; }
+    }
+}

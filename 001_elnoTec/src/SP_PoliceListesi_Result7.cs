@@ -1,0 +1,153 @@
+namespace elnoTec
+{
+    using System;
+    
+    public partial class SP_PoliceListesi_Result7
+    {
+        /// <summary>
+        /// Only this key is a non-nullable value type. A null in this column fails materialization
+        /// instead of giving a default.
+        /// </summary>
+        public int PolId { get; set; }
+        public string PoliceNo { get; set; }
+        public string ZeyilNo { get; set; }
+        public string SigortaliAdi { get; set; }
+        /// <summary>
+        /// Nullable dates and amounts stay null when the column is null. Callers must check
+        /// HasValue or use ?? before doing arithmetic or formatting.
+        /// </summary>
+        public Nullable<System.DateTime> TanzimTarihi { get; set; }
+        public string Brans { get; set; }
+        public string Plaka { get; set; }
+        public string AltAcente { get; set; }
+        public Nullable<decimal> NetPrim { get; set; }
+        public Nullable<decimal> BrutPrim { get; set; }
+        public Nullable<decimal> Komisyon { get; set; }
+        public string UrunKodu { get; set; }
+        public string SirketKodu { get; set; }
+        public string YenilemeNo { get; set; }
+        public string TCVergiNo { get; set; }
+        public Nullable<System.DateTime> BaslangicTarihi { get; set; }
+        public Nullable<System.DateTime> BitisTarihi { get; set; }
+        public Nullable<decimal> DKomisyon { get; set; }
+        public string AcenteNo { get; set; }
+        public Nullable<int> AcenteID { get; set; }
+        public Nullable<int> SirketID { get; set; }
+        public Nullable<int> PoliceTipi { get; set; }
+        public string Aciklama { get; set; }
+        public string Dokuman { get; set; }
+        public Nullable<int> BransNo { get; set; }
+        public Nullable<int> PerID { get; set; }
+        public string tescilKod { get; set; }
+        public string tescilNo { get; set; }
+        public Nullable<bool> isTC { get; set; }
+        public Nullable<int> TemsilciID { get; set; }
+        public Nullable<bool> isAktif { get; set; }
+        public string ZeyilKodu { get; set; }
+        public Nullable<decimal> AKomisyon { get; set; }
+        public Nullable<bool> isTramer { get; set; }
+        public Nullable<System.DateTime> TramerTarihi { get; set; }
+        public Nullable<int> Durum { get; set; }
+        public Nullable<int> TramerID { get; set; }
+        public Nullable<bool> YenilemeMi { get; set; }
+        public Nullable<int> YenilemeTemsilciID { get; set; }
+        public Nullable<int> MusID { get; set; }
+        public Nullable<int> Ay { get; set; }
+        public Nullable<int> Yil { get; set; }
+        public Nullable<int> PoliceSayisi { get; set; }
+        public Nullable<bool> SanalPos { get; set; }
+        public string AracMarkasi { get; set; }
+        public string AracMarkaTipi { get; set; }
+        public string AracKodu { get; set; }
+        public string AracModelYili { get; set; }
+        /// <summary>
+        /// This date is held as text, unlike the DateTime fields, so sorting or comparing it
+        /// follows string order unless it is parsed first.
+        /// </summary>
+        public string TrafikTescilTarihi { get; set; }
+        public string SigortaliIlAdi { get; set; }
+        /// <summary>
+        /// This is also text. Any parsing depends on the format the procedure returns.
+        /// </summary>
+        public string SigortaliDogumTarihi { get; set; }
+        public string SigortaliEPosta { get; set; }
+        public string AracMotorNo { get; set; }
+        public string AracSasiNo { get; set; }
+        public Nullable<System.DateTime> KayitTarihi { get; set; }
+        /// <summary>
+        /// Each amount here has a separate ...TL property next to it. Both values come from the
+        /// result set, and nothing in this class keeps the pair consistent.
+        /// </summary>
+        public Nullable<decimal> NetPrimTL { get; set; }
+        public Nullable<decimal> GiderVergisi { get; set; }
+        public Nullable<decimal> GiderVergisiTL { get; set; }
+        public Nullable<decimal> YSV { get; set; }
+        public Nullable<decimal> YSVTL { get; set; }
+        public Nullable<decimal> TrafikGelistirmeFonu { get; set; }
+        public Nullable<decimal> TrafikGelistirmeFonuTL { get; set; }
+        public Nullable<decimal> GuvenceHesapPayi { get; set; }
+        public Nullable<decimal> GuvenceHesapPayiTL { get; set; }
+        public Nullable<decimal> BrutPrimTL { get; set; }
+        public Nullable<decimal> KomisyonTL { get; set; }
+        public string DovizTipi { get; set; }
+        /// <summary>
+        /// This rate is a double while the amounts are decimal. Combining them needs an explicit
+        /// cast, and converting the double to decimal can carry binary rounding into the result.
+        /// </summary>
+        public Nullable<double> Kur { get; set; }
+        public string SigortaliAdres { get; set; }
+        public string SigortaliSoyadi { get; set; }
+        public string SigortaEttirenAdi { get; set; }
+        public string SigortaEttirenSoyadi { get; set; }
+        public string SigortaEttirenTCVergi { get; set; }
+        public string SirketKullanici { get; set; }
+        public string AracTrafikCikis { get; set; }
+        public string AracKullanimTarzi { get; set; }
+        public string SigortaEttirenAdresNo { get; set; }
+        public string SigortaEttirenAdresi { get; set; }
+        public Nullable<int> TahsilatSekli { get; set; }
+        public string SigortaliIlceAdi { get; set; }
+        public string SigortaEttirenIlAdi { get; set; }
+        public string SigortaEttirenIlceAdi { get; set; }
+        public string SigortaEttirenIlKodu { get; set; }
+        public string SigortaEttirenIlceKodu { get; set; }
+        /// <summary>
+        /// This flag applies to the policyholder, while isTC applies to the insured. Keep the two
+        /// apart when you read identity numbers.
+        /// </summary>
+        public Nullable<bool> SigortaEttirenisTC { get; set; }
+        public Nullable<int> YenilemeDurum { get; set; }
+        public string YenilemeSonuc { get; set; }
+        public Nullable<decimal> DKomisyonTL { get; set; }
+        public Nullable<decimal> AKomisyonTL { get; set; }
+        public string SigortaliTelefon { get; set; }
+        public string SigortaEttirenTelefon { get; set; }
+        public string SigortaEttirenEPosta { get; set; }
+        public Nullable<int> TahsilatHesapID { get; set; }
+        public string DaskPoliceNo { get; set; }
+        public string SigortaliUnvani { get; set; }
+        public string SigortaliIlKodu { get; set; }
+        public string SigortaliIlceKodu { get; set; }
+        public string RizikoAdres { get; set; }
+        public string RizikoIlKodu { get; set; }
+        public string RizikoIlceKodu { get; set; }
+        public string RizikoIl { get; set; }
+        public string RizikoIlce { get; set; }
+        public string AracYolcuSayisi { get; set; }
+        /// <summary>
+        /// This is text like the other vehicle dates, so there is no DateTime validation.
+        /// </summary>
+        public string AracVizeTarihi { get; set; }
+        public string YenilemeSirket { get; set; }
+        public string YenilemeAcente { get; set; }
+        public string YenilemePolice { get; set; }
+        public Nullable<int> TeklifID { get; set; }
+        public string HataLog { get; set; }
+        /// <summary>
+        /// These two identity-type codes belong to the insured and the policyholder, matching the
+        /// isTC and SigortaEttirenisTC pair.
+        /// </summary>
+        public Nullable<int> SKimlikTipi { get; set; }
+        public Nullable<int> SEKimlikTipi { get; set; }
+    }
+}

@@ -1,0 +1,30 @@
+namespace elnoTec
+{
+    using System;
+    
+    /// <summary>
+    /// Row shape returned by a stored procedure and materialized by Entity Framework by column
+    /// name, so property names must match the result columns exactly.
+    /// </summary>
+    public class SP_PotansiyelTumListeyiGetir_Result
+    {
+        public Nullable<int> trafikID { get; set; }
+        public Nullable<int> musID { get; set; }
+        public Nullable<int> PoliceID { get; set; }
+        public string PoliceNo { get; set; }
+        public string AcenteNo { get; set; }
+        public string SirketKodu { get; set; }
+        public Nullable<int> AcenteID { get; set; }
+        public string Brans { get; set; }
+        /// <summary>
+        /// Nullable, so rows without an end date still load; comparisons must handle null.
+        /// </summary>
+        public Nullable<System.DateTime> BitisTarihi { get; set; }
+        public Nullable<int> BransNo { get; set; }
+        public string tc { get; set; }
+        public string MusteriAdiSoyadi { get; set; }
+        public string Plaka { get; set; }
+        public string TescilNo { get; set; }
+        public string Urun { get; set; }
+    }
+}

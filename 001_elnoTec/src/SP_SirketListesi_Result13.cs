@@ -1,0 +1,15 @@
+namespace elnoTec
+{
+    using System;
+    
+    /// <summary>
+    /// Same columns as SP_SirketListesi_Result12; each is a separate mapping target.
+    /// </summary>
+    public class SP_SirketListesi_Result13
+    {
+        public string SirketAdi { get; set; }
+        public string SirketKodu { get; set; }
+        public string AcenteKodu { get; set; }
+        public Nullable<int> SirketSifre { get; set; }
+    }
+}

@@ -1,0 +1,46 @@
+namespace elnoTec
+{
+    using System;
+
+    /// <summary>
+    /// Same columns as the other pooled collection results except that this one has no error log,
+    /// so rows cannot be swapped between these types.
+    /// </summary>
+    public class SP_TahsilatHavuzListesi_Result
+    {
+        /// <summary>
+        /// Non-nullable key; every other column may arrive as null and callers must check before
+        /// use.
+        /// </summary>
+        public int TahsilatID { get; set; }
+        public Nullable<System.DateTime> TanzimTarihi { get; set; }
+        public Nullable<System.DateTime> VadeTarihi { get; set; }
+        public string UrunKodu { get; set; }
+        public Nullable<int> AcenteID { get; set; }
+        public string AcenteNo { get; set; }
+        public string SirketKodu { get; set; }
+        public Nullable<int> SirketID { get; set; }
+        public string PoliceNo { get; set; }
+        public string ZeyilNo { get; set; }
+        public string YenilemeNo { get; set; }
+        public Nullable<bool> isAktif { get; set; }
+        public string SigortaliAdi { get; set; }
+        public string SigortaliSoyadi { get; set; }
+        public Nullable<decimal> BrutPrim { get; set; }
+        public string IslemNo { get; set; }
+        public Nullable<System.DateTime> IslemTarihi { get; set; }
+        public Nullable<decimal> Tutar { get; set; }
+        public Nullable<int> IslemTipi { get; set; }
+        public string KartNo { get; set; }
+        public string KartSahibi { get; set; }
+        public Nullable<int> BransNo { get; set; }
+        public Nullable<int> PoliceID { get; set; }
+        public Nullable<int> PerID { get; set; }
+        public Nullable<int> MusID { get; set; }
+        public Nullable<int> CariID { get; set; }
+        public string KartSK { get; set; }
+        public string KartGV { get; set; }
+        public Nullable<bool> SanalPos { get; set; }
+        public Nullable<bool> isAcenteKarti { get; set; }
+    }
+}

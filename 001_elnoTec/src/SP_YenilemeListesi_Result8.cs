@@ -1,0 +1,6 @@
+namespace elnoTec
+{
+    public partial class SP_YenilemeListesi_Result8
+    {
+    }
+}

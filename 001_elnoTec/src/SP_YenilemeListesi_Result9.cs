@@ -1,0 +1,162 @@
+namespace elnoTec
+{
+    using System;
+    
+    /// <summary>
+    /// Each instance is one row of the SP_YenilemeListesi result set. Rows are matched to
+    /// properties by column name, so renaming a property or changing its type without changing the
+    /// procedure leaves that field unfilled or makes the read fail.
+    /// </summary>
+    public class SP_YenilemeListesi_Result9
+    {
+        /// <summary>
+        /// PolId and Grup are the only non-nullable value columns. A NULL coming back in either of
+        /// them makes materialization throw instead of yielding a default.
+        /// </summary>
+        public int PolId { get; set; }
+        public string PoliceNo { get; set; }
+        public string ZeyilNo { get; set; }
+        public string SigortaliAdi { get; set; }
+        /// <summary>
+        /// The nullable DateTime columns hold null when the database value is NULL. Read them
+        /// through HasValue rather than relying on a default date.
+        /// </summary>
+        public Nullable<System.DateTime> TanzimTarihi { get; set; }
+        public string Brans { get; set; }
+        public string Plaka { get; set; }
+        public string AltAcente { get; set; }
+        public Nullable<decimal> NetPrim { get; set; }
+        public Nullable<decimal> BrutPrim { get; set; }
+        public Nullable<decimal> Komisyon { get; set; }
+        public string UrunKodu { get; set; }
+        public string SirketKodu { get; set; }
+        public string YenilemeNo { get; set; }
+        public string TCVergiNo { get; set; }
+        public Nullable<System.DateTime> BaslangicTarihi { get; set; }
+        public Nullable<System.DateTime> BitisTarihi { get; set; }
+        public Nullable<decimal> DKomisyon { get; set; }
+        public string AcenteNo { get; set; }
+        public Nullable<int> AcenteID { get; set; }
+        public Nullable<int> SirketID { get; set; }
+        public Nullable<int> PoliceTipi { get; set; }
+        public string Aciklama { get; set; }
+        public string Dokuman { get; set; }
+        public Nullable<int> BransNo { get; set; }
+        public Nullable<int> PerID { get; set; }
+        public string tescilKod { get; set; }
+        public string tescilNo { get; set; }
+        /// <summary>
+        /// The nullable flags such as isTC, isAktif and YenilemeMi can be null as well as true or
+        /// false. A null should not be treated as false without deciding that on purpose.
+        /// </summary>
+        public Nullable<bool> isTC { get; set; }
+        public Nullable<int> TemsilciID { get; set; }
+        public Nullable<bool> isAktif { get; set; }
+        public string ZeyilKodu { get; set; }
+        public Nullable<decimal> AKomisyon { get; set; }
+        public Nullable<bool> isTramer { get; set; }
+        public Nullable<System.DateTime> TramerTarihi { get; set; }
+        public Nullable<int> Durum { get; set; }
+        public Nullable<int> TramerID { get; set; }
+        public Nullable<bool> YenilemeMi { get; set; }
+        public Nullable<int> YenilemeTemsilciID { get; set; }
+        public Nullable<int> MusID { get; set; }
+        public Nullable<int> Ay { get; set; }
+        public Nullable<int> Yil { get; set; }
+        public Nullable<int> PoliceSayisi { get; set; }
+        public Nullable<bool> SanalPos { get; set; }
+        public string AracMarkasi { get; set; }
+        public string AracMarkaTipi { get; set; }
+        public string AracKodu { get; set; }
+        /// <summary>
+        /// The model year is also a string, so numeric ordering needs an explicit conversion.
+        /// </summary>
+        public string AracModelYili { get; set; }
+        /// <summary>
+        /// These vehicle and insured dates are strings, not DateTime, so their format follows
+        /// whatever the procedure returns. Parse them before comparing or sorting.
+        /// </summary>
+        public string TrafikTescilTarihi { get; set; }
+        public string SigortaliIlAdi { get; set; }
+        public string SigortaliDogumTarihi { get; set; }
+        public string SigortaliEPosta { get; set; }
+        public string AracMotorNo { get; set; }
+        public string AracSasiNo { get; set; }
+        public Nullable<System.DateTime> KayitTarihi { get; set; }
+        /// <summary>
+        /// Amounts come in pairs: the unsuffixed property holds the amount in the policy currency
+        /// (DovizTipi), and the TL twin holds it in lira. Both are stored independently, so nothing
+        /// here keeps a pair consistent with Kur.
+        /// </summary>
+        public Nullable<decimal> NetPrimTL { get; set; }
+        public Nullable<decimal> GiderVergisi { get; set; }
+        public Nullable<decimal> GiderVergisiTL { get; set; }
+        public Nullable<decimal> YSV { get; set; }
+        public Nullable<decimal> YSVTL { get; set; }
+        public Nullable<decimal> TrafikGelistirmeFonu { get; set; }
+        public Nullable<decimal> TrafikGelistirmeFonuTL { get; set; }
+        public Nullable<decimal> GuvenceHesapPayi { get; set; }
+        public Nullable<decimal> GuvenceHesapPayiTL { get; set; }
+        public Nullable<decimal> BrutPrimTL { get; set; }
+        public Nullable<decimal> KomisyonTL { get; set; }
+        public string DovizTipi { get; set; }
+        /// <summary>
+        /// Kur is a double while every amount is a decimal, so any conversion needs an explicit
+        /// cast. For example, a BrutPrim of 100 at a Kur of 30.5 gives 3050 only after the cast to
+        /// decimal.
+        /// </summary>
+        public Nullable<double> Kur { get; set; }
+        public string SigortaliAdres { get; set; }
+        public string SigortaliSoyadi { get; set; }
+        public string SigortaEttirenAdi { get; set; }
+        public string SigortaEttirenSoyadi { get; set; }
+        public string SigortaEttirenTCVergi { get; set; }
+        public string SirketKullanici { get; set; }
+        public string AracTrafikCikis { get; set; }
+        public string AracKullanimTarzi { get; set; }
+        public string SigortaEttirenAdresNo { get; set; }
+        public string SigortaEttirenAdresi { get; set; }
+        public Nullable<int> TahsilatSekli { get; set; }
+        public string SigortaliIlceAdi { get; set; }
+        public string SigortaEttirenIlAdi { get; set; }
+        public string SigortaEttirenIlceAdi { get; set; }
+        public string SigortaEttirenIlKodu { get; set; }
+        public string SigortaEttirenIlceKodu { get; set; }
+        public Nullable<bool> SigortaEttirenisTC { get; set; }
+        public Nullable<int> YenilemeDurum { get; set; }
+        public string YenilemeSonuc { get; set; }
+        public Nullable<decimal> DKomisyonTL { get; set; }
+        public Nullable<decimal> AKomisyonTL { get; set; }
+        public string SigortaliTelefon { get; set; }
+        public string SigortaEttirenTelefon { get; set; }
+        public string SigortaEttirenEPosta { get; set; }
+        public Nullable<int> TahsilatHesapID { get; set; }
+        public string DaskPoliceNo { get; set; }
+        public string SigortaliUnvani { get; set; }
+        public string SigortaliIlKodu { get; set; }
+        public string SigortaliIlceKodu { get; set; }
+        public string RizikoAdres { get; set; }
+        public string RizikoIlKodu { get; set; }
+        public string RizikoIlceKodu { get; set; }
+        public string RizikoIl { get; set; }
+        public string RizikoIlce { get; set; }
+        public string AracYolcuSayisi { get; set; }
+        public string AracVizeTarihi { get; set; }
+        public string YenilemeSirket { get; set; }
+        public string YenilemeAcente { get; set; }
+        public string YenilemePolice { get; set; }
+        public Nullable<int> TeklifID { get; set; }
+        public string HataLog { get; set; }
+        public Nullable<int> SKimlikTipi { get; set; }
+        public Nullable<int> SEKimlikTipi { get; set; }
+        public string SirketAdi { get; set; }
+        public string AcenteAdi { get; set; }
+        public string Telefon { get; set; }
+        public string PerAdi { get; set; }
+        /// <summary>
+        /// Grup is a plain int, unlike the other numeric columns, so the procedure must always
+        /// return a value for it on every row.
+        /// </summary>
+        public int Grup { get; set; }
+    }
+}

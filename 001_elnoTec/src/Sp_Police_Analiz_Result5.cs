@@ -1,0 +1,66 @@
+using System.ComponentModel.DataAnnotations;
+using System.Data.Entity.Spatial;
+
+namespace elnoTec
+{
+    /// <summary>
+    /// The widest row shape: grouping columns, month, count, net premium, commission and the twelve
+    /// monthly columns. The data layer fills properties by matching column names.
+    /// </summary>
+    public class Sp_Police_Analiz_Result5
+    {
+        private string _Sube;
+        private string _Kaynak;
+        private string _SirketAdi;
+        private string _Brans;
+        private int? _Ay;
+        private int? _ToplamAdet;
+        /// <summary>
+        /// Net and Komisyon are both decimal? and either can be null on its own, so a commission
+        /// rate taken as Komisyon over Net needs both set and Net not zero.
+        /// </summary>
+        private decimal? _Net;
+        private decimal? _Komisyon;
+        /// <summary>
+        /// Monthly columns C1 to C12. Each can be null independently when the procedure returns no
+        /// value for that month.
+        /// </summary>
+        private decimal? _C1;
+        private decimal? _C2;
+        private decimal? _C3;
+        private decimal? _C4;
+        private decimal? _C5;
+        private decimal? _C6;
+        private decimal? _C7;
+        private decimal? _C8;
+        private decimal? _C9;
+        private decimal? _C10;
+        private decimal? _C11;
+        private decimal? _C12;
+
+        public Sp_Police_Analiz_Result5()
+        {
+        }
+
+        public string Sube { get => _Sube; set => _Sube = value; }
+        public string Kaynak { get => _Kaynak; set => _Kaynak = value; }
+        public string SirketAdi { get => _SirketAdi; set => _SirketAdi = value; }
+        public string Brans { get => _Brans; set => _Brans = value; }
+        public int? Ay { get => _Ay; set => _Ay = value; }
+        public int? ToplamAdet { get => _ToplamAdet; set => _ToplamAdet = value; }
+        public decimal? Net { get => _Net; set => _Net = value; }
+        public decimal? Komisyon { get => _Komisyon; set => _Komisyon = value; }
+        public decimal? C1 { get => _C1; set => _C1 = value; }
+        public decimal? C2 { get => _C2; set => _C2 = value; }
+        public decimal? C3 { get => _C3; set => _C3 = value; }
+        public decimal? C4 { get => _C4; set => _C4 = value; }
+        public decimal? C5 { get => _C5; set => _C5 = value; }
+        public decimal? C6 { get => _C6; set => _C6 = value; }
+        public decimal? C7 { get => _C7; set => _C7 = value; }
+        public decimal? C8 { get => _C8; set => _C8 = value; }
+        public decimal? C9 { get => _C9; set => _C9 = value; }
+        public decimal? C10 { get => _C10; set => _C10 = value; }
+        public decimal? C11 { get => _C11; set => _C11 = value; }
+        public decimal? C12 { get => _C12; set => _C12 = value; }
+    }
+}
