@@ -858,7 +858,7 @@ namespace elnoTec
     /// Quote statistics per staff member, branch and month. PerID is the only non-nullable column,
     /// so every row must carry a staff id while the other columns may be null.
     /// </summary>
-    public class SP_TeklifAnalizPersonel_Brans_Result
+    public class SP_TeklifAnalizPersonel_Brans_Result1
     {
         private int perID;
         private string perAdi;
@@ -870,7 +870,7 @@ namespace elnoTec
         private Nullable<int> mSorguSayisi;
         private Nullable<int> police;
 
-        public SP_TeklifAnalizPersonel_Brans_Result()
+        public SP_TeklifAnalizPersonel_Brans_Result1()
         { }
 
         /// <summary>

@@ -163,7 +163,7 @@ namespace elnoTec
         }
 
         /// <summary>
-        /// C000 exists in this row type and not in SP_Teklif_Listesi3_Result3. Code that maps one
+        /// C000 exists in this row type and not in SP_Teklif_Listesi3_Result5. Code that maps one
         /// type onto the other has no place for this column.
         /// </summary>
         public decimal? C000

@@ -2,23 +2,6 @@ namespace elnoTec
 {
     using System;
     
-    public partial class Sp_Analiz_Police_AyBazindaBarnsaGore_Result
-    {
-        /// <summary>
-        /// Every column is nullable because stored procedure result columns carry no NOT NULL
-        /// guarantee; a null here means the procedure returned no value for that row, so callers
-        /// must check HasValue before arithmetic.
-        /// </summary>
-        public Nullable<int> BransNo { get; set; }
-        public Nullable<int> Yil { get; set; }
-        public Nullable<int> Ay { get; set; }
-        /// <summary>
-        /// A null total is not the same as zero; summing these with Sum() on nullable decimals
-        /// skips nulls, so a month with no premium adds nothing rather than failing.
-        /// </summary>
-        public Nullable<decimal> ToplamNetPrim { get; set; }
-    }
-    
     public partial class Sp_Analiz_Police_AyBazindaBarnsaGore_Result1
     {
         /// <summary>

@@ -4,7 +4,7 @@ namespace elnoTec
     /// Monthly net premium totals per branch. Yil and Ay are separate nullable ints, so a month key
     /// needs both values, for example Yil 2020 with Ay 3 rather than Ay alone.
     /// </summary>
-    public class Sp_Analiz_Police_AyBazindaBarnsaGore_Result
+    public partial class Sp_Analiz_Police_AyBazindaBarnsaGore_Result
     {
         private System.Nullable<int> bransNoField;
         

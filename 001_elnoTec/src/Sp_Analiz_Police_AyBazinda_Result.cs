@@ -64,7 +64,7 @@ namespace elnoTec
         public Nullable<decimal> ToplamKomisyon { get; set; }
     }
     
-    public partial class Sp_Analiz_Police_AyBazinda_Result14
+    public partial class Sp_Analiz_Police_AyBazinda_Result18
     {
         public Nullable<int> Yil { get; set; }
         public Nullable<int> Ay { get; set; }

@@ -1,4 +1,4 @@
-using crm2CEntities;
+using elnoTec;
 using System;
 using System.IO.Compression;
 

@@ -1,5 +1,5 @@
-using crm2CBwcfClasslibrary.Database.Concrete;
-using crm2CEntities;
+using quateZo;
+using elnoTec;
 using System;
 using System.Collections.Generic;
 using System.IO.Compression;

@@ -1,5 +1,4 @@
-using quateZo.concrete;
-using quateZo.concrete.tahsilat;
+using quateZo;
 using System.Collections.Generic;
 
 namespace quateZo

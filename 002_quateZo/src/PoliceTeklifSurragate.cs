@@ -166,7 +166,7 @@ namespace quateZo
                 // division below from dividing by zero.
                 if (TeklifIstenenFirmaSayisi > 0)
                 {
-                    sOr = Convert.ToDouble((100 * TeklifCalisilanFirmaSayisi) / TeklifIstenenFirmaSayisi).ToString() + "% (" + TeklifCalisilanFirmaSayisi.ToString() + "/" + TeklifIstenenFirmaSayisi.ToString();
+                    sOr = Convert.ToDouble((100 * TeklifCalisilanFirmaSayisi) / TeklifIstenenFirmaSayisi).ToString() + "% (" + TeklifCalisilanFirmaSayisi.ToString() + "/" + TeklifIstenenFirmaSayisi.ToString() + ")";
 
                 }
                 return sOr;

@@ -4,9 +4,9 @@ namespace quateZo
     /// Plain carrier for one row of a production and cancellation analysis; every member is an
     /// auto-property with no validation, so the filling code decides the meaning of each total.
     /// </summary>
-    public class PoliceAnaliz2
+    public class PoliceAnaliz
     {
-        public PoliceAnaliz2()
+        public PoliceAnaliz()
         {
         }
         public string SirketKodu { get; set; }

@@ -7,7 +7,7 @@ namespace elnoTec
     /// C002. The two types are separate classes with no shared base, so neither can be passed where
     /// the other is expected.
     /// </summary>
-    public class SP_Teklif_Listesi3_Result3
+    public class SP_Teklif_Listesi3_Result5
     {
         /// <summary>
         /// TeklifID is the one non-nullable member. A row whose TeklifID is never set reads as 0.
@@ -78,7 +78,7 @@ namespace elnoTec
         /// <summary>
         /// Every field keeps its default until set: TeklifID 0, all other members null.
         /// </summary>
-        public SP_Teklif_Listesi3_Result3()
+        public SP_Teklif_Listesi3_Result5()
         { }
         public int TeklifID
         {

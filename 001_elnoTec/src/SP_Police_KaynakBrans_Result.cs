@@ -1,0 +1,4 @@
+namespace elnoTec
+{
+    public class SP_Police_KaynakBrans_Result { }
+}

@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_Dask
+    {
+        public int DaskID { get; set; }
+    }
+}

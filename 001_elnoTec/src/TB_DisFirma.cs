@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_DisFirma
+    {
+        public int DisFirmaID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_Ekler
+    {
+        public int EkId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_Grup
+    {
+        public int GrupID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_GuidTakip
+    {
+        public int GuidTakipID { get; set; }
+    }
+}

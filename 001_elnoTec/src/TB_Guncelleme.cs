@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_Guncelleme
+    {
+        public int GuncellemeID { get; set; }
+    }
+}

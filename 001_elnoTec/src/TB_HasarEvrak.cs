@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_HasarEvrak
+    {
+        public int HasarEvrakID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_HataLog
+    {
+        public int HataLogID { get; set; }
+    }
+}

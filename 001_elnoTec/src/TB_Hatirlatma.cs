@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_Hatirlatma
+    {
+        public int HatirlatmaID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_Hedef
+    {
+        public int HedefID { get; set; }
+    }
+}

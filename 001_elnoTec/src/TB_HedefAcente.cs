@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_HedefAcente
+    {
+        public int HedefAcenteID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_Hesap
+    {
+        public int HesapID { get; set; }
+    }
+}

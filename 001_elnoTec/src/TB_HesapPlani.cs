@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_HesapPlani
+    {
+        public int HesapPlaniID { get; set; }
+    }
+}

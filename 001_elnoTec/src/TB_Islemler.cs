@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_Islemler
+    {
+        public int IslemID { get; set; }
+    }
+}

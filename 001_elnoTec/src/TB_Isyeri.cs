@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_Isyeri
+    {
+        public int IsyeriID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_Kasko
+    {
+        public int KaskoID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_Kategori
+    {
+        public int KategoriID { get; set; }
+    }
+}

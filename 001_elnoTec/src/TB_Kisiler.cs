@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_Kisiler
+    {
+        public int KisiID { get; set; }
+    }
+}

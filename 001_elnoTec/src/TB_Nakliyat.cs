@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_Nakliyat
+    {
+        public int NakliyatId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace elnoTec
+{
+    public partial class TB_OdemeTablosu
+    {
+        public int OdemeID { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+namespace quateZo
+{
+    public class Global
+    {
+        public enum CekDurum
+        {
+            Girilmis,
+            Ciro,
+            Tahsil,
+            Iptal,
+            Icleme,
+            Iade
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace quateZo
+{
+    public class Hata
+    {
+        public int HataKodu { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace quateZo
+{
+    public class MobilTeklifAlDask
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace quateZo
+{
+    public class SorguTipiEnum
+    {
+        public enum MusteriTipi
+        {
+            TEKLIF,
+            TEKLIF_KAYDET
+        }
+    }
+}
