@@ -1,4 +1,5 @@
--- Stand-in for the SQL Server database: the tables on SQLite, one for each TB_ class.
+-- Stand-in for the SQL Server database: the tables on SQLite, one for each TB_ class. A table whose
+-- class maps only its key also holds the nullable columns its stand-in procedures read and write.
 CREATE TABLE "TB_Acente" (
     "AcenteID" integer PRIMARY KEY,
     "AcenteAdi" nvarchar,
@@ -775,7 +776,41 @@ CREATE TABLE "TB_MuhasebeHesap" (
 );
 CREATE TABLE "TB_Musteri" (
     "MusID" integer PRIMARY KEY,
-    "AcenteID" int
+    "AcenteID" int,
+    "Adi" nvarchar,
+    "Soyadi" nvarchar,
+    "TC" nvarchar,
+    "Turu" int,
+    "Yetkili" nvarchar,
+    "Adres" nvarchar,
+    "Il" nvarchar,
+    "Ilce" nvarchar,
+    "Telefon1" nvarchar,
+    "Telefon2" nvarchar,
+    "Cep" nvarchar,
+    "Faks" nvarchar,
+    "EPosta" nvarchar,
+    "Meslegi" nvarchar,
+    "DogumYeri" nvarchar,
+    "Medeni" nvarchar,
+    "Cinsiyet" nvarchar,
+    "currTimeStamp" blob,
+    "PasaportNo" nvarchar,
+    "Uyruk" int,
+    "UlkeAdi" nvarchar,
+    "DogumTarihi" datetime,
+    "Aciklama" nvarchar,
+    "ilKodu" int,
+    "ilceKodu" int,
+    "meslekKodu" int,
+    "sektorKodu" int,
+    "ulkeKodu" int,
+    "EhliyetTarihi" datetime,
+    "AnneAdi" nvarchar,
+    "BabaAdi" nvarchar,
+    "MusteriTemsilcisiID" int,
+    "SatisTemsilcisiID" int,
+    "AdresKodu" nvarchar
 );
 CREATE TABLE "TB_Nakliyat" (
     "NakliyatId" integer PRIMARY KEY
