@@ -272,12 +272,14 @@ namespace Backend.Tests
         public void PoliceAnalizAcenteTotalsTheMatchingPolicies()
         {
             ThreePolicies();
+            Db.Exec("INSERT INTO TB_Acente (AcenteID, AcenteAdi) VALUES (1, 'Merkez'), (2, 'Sube')");
             using (var db = new Crm2cEntities())
             {
-                Assert.Equal(3, db.Sp_Police_Analiz_Acente(null).Single().ToplamAdet);
+                var rows = db.Sp_Police_Analiz_Acente(null).ToList();
+                Assert.Equal(2, rows.Count);
+                Assert.Equal(150m, rows.Single(r => r.Acente == "Merkez").Net);
                 var p2 = db.Sp_Police_Analiz_Acente("P2").Single();
-                Assert.Equal(1, p2.ToplamAdet);
-                Assert.Equal(20m, p2.Komisyon);
+                Assert.Equal(new object[] { "Sube", 1, 20m }, new object[] { p2.Acente, p2.ToplamAdet, p2.Komisyon });
             }
         }
 
