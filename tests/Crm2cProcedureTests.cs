@@ -310,9 +310,15 @@ namespace Backend.Tests
         [DbFact]
         public void HedefListesiListsTheTargets()
         {
-            Db.Exec("INSERT INTO TB_Hedef (HedefID) VALUES (1), (2)");
+            Db.Exec("INSERT INTO TB_Acente (AcenteID, AcenteAdi) VALUES (7, 'Kaynak 7')");
+            Db.Exec("INSERT INTO TB_Hedef (HedefID, AcenteID, Yil, Ay, Prim) VALUES (1, 7, 2024, 3, 500), (2, 7, 2024, 5, 400), (3, 8, 2024, 3, 300), (4, 7, 2023, 3, 100)");
             using (var db = new Crm2cEntities())
-                Assert.Equal(new[] { 1, 2 }, db.SP_HedefListesi(2024, null, null).Select(r => r.HedefID).OrderBy(x => x));
+            {
+                var rows = db.SP_HedefListesi(2024, null, 7).ToList();
+                Assert.Equal(new[] { 1, 2 }, rows.Select(r => r.HedefID).OrderBy(x => x));
+                Assert.Equal("Kaynak 7", rows[0].AcenteAdi);
+                Assert.Equal(500m, db.SP_HedefListesi(2024, 3, 7).Single().Prim);
+            }
         }
 
         [DbFact]

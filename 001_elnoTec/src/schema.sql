@@ -210,7 +210,20 @@ CREATE TABLE "TB_DisFirma" (
     "DisFirmaID" integer PRIMARY KEY
 );
 CREATE TABLE "TB_Ekler" (
-    "EkId" integer PRIMARY KEY
+    "EkId" integer PRIMARY KEY,
+    "TeklifID" int,
+    "MusID" int,
+    "DosyaAdi" nvarchar,
+    "DosyaUzanti" nvarchar,
+    "Aciklama" nvarchar,
+    "serverAdi" nvarchar,
+    "PoliceNo" nvarchar,
+    "ZeyilNo" nvarchar,
+    "YenilemeNo" nvarchar,
+    "SirketKodu" nvarchar,
+    "EkTipi" int,
+    "PerID" int,
+    "IslemTarihi" datetime
 );
 CREATE TABLE "TB_FaturaDetay" (
     "FatDetayID" integer PRIMARY KEY,
@@ -488,7 +501,17 @@ CREATE TABLE "TB_Havuz" (
     "MusID" int
 );
 CREATE TABLE "TB_Hedef" (
-    "HedefID" integer PRIMARY KEY
+    "HedefID" integer PRIMARY KEY,
+    "SirketKodu" nvarchar,
+    "AcenteID" int,
+    "PerID" int,
+    "BransNo" int,
+    "Prim" decimal,
+    "Adet" int,
+    "TemsilciID" int,
+    "Ay" int,
+    "Yil" int,
+    "Baslik" nvarchar
 );
 CREATE TABLE "TB_HedefAcente" (
     "HedefAcenteID" integer PRIMARY KEY
