@@ -148,7 +148,7 @@ namespace Backend.Tests
             ThreePolicies();
             using (var db = new Crm2cEntities())
             {
-                Assert.Equal(2, db.SP_Yenileme_Durum(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), null, null).Count());
+                Assert.Equal(2, Assert.Single(db.SP_Yenileme_Durum(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), null, null)).PoliceSayisi);
                 var rows = db.SP_Yenileme_Durum(new DateTime(2024, 1, 1), new DateTime(2024, 12, 31), null, 1).ToList();
                 Assert.Equal(new int?[] { 3, 5 }, rows.Select(r => r.Ay).OrderBy(x => x));
             }

@@ -359,7 +359,10 @@ CREATE TABLE "TB_Haber" (
     "HaberID" integer PRIMARY KEY
 );
 CREATE TABLE "TB_Hasar" (
-    "HasarID" integer PRIMARY KEY
+    "HasarID" integer PRIMARY KEY,
+    "DosyaNo" nvarchar,
+    "PolID" int,
+    "Aciklama" nvarchar
 );
 CREATE TABLE "TB_HasarEvrak" (
     "HasarEvrakID" integer PRIMARY KEY
@@ -371,7 +374,10 @@ CREATE TABLE "TB_HataLog" (
     "HataLogID" integer PRIMARY KEY
 );
 CREATE TABLE "TB_Hatirlatma" (
-    "HatirlatmaID" integer PRIMARY KEY
+    "HatirlatmaID" integer PRIMARY KEY,
+    "Konu" nvarchar,
+    "Aciklama" nvarchar,
+    "MusID" int
 );
 CREATE TABLE "TB_Havuz" (
     "PolId" integer PRIMARY KEY,
