@@ -183,11 +183,14 @@ namespace Backend.Tests
         [DbFact]
         public void TahsilatListesiFiltersByInsured()
         {
-            Db.Exec("INSERT INTO TB_Tahsilat (SigortaliAdi, Tutar, MusID) VALUES ('Ali', 10, 1), ('Veli', 20, 2), ('Ali', 5, 1)");
+            ThreePolicies();
+            Db.Exec("INSERT INTO TB_Taksitler (PolID, isPolice, Tutar, AlinanTutar) VALUES (1, 1, 10, 4), (2, 1, 20, 0), (1, 1, 5, 0)");
             using (var db = new Crm2cEntities())
             {
                 Assert.Equal(3, db.Sp_TahsilatListesi(null).Count());
-                Assert.Equal(15m, db.Sp_TahsilatListesi("Ali").Sum(r => r.Tutar));
+                var rows = db.Sp_TahsilatListesi("P1").ToList();
+                Assert.Equal(new decimal?[] { 15m, 11m }, new[] { rows.Sum(r => r.Tutar), rows.Sum(r => r.Bakiye) });
+                Assert.All(rows, r => Assert.Equal("Sigortali P1", r.SigortaliUnvani));
             }
         }
 
@@ -199,9 +202,10 @@ namespace Backend.Tests
                 db.SP_TaksitEkle(1, Mart, 50m, 0m, 0m, 1, true);
                 db.SP_TaksitEkle(2, Mayis, 50m, 0m, 0m, 1, true);
                 db.SP_TaksitEkle(1, Mart, 70m, 0m, 0m, 2, true);
-                Assert.Equal(new[] { 1, 2 }, db.SP_Taksitler(1).Select(r => r.TaksitNo.Value).OrderBy(x => x));
+                db.SP_TaksitEkle(1, Mart, 30m, 0m, 0m, 1, false); // the pool record 1's instalment
+                Assert.Equal(new[] { 1, 1, 2 }, db.SP_Taksitler(1).Select(r => r.TaksitNo.Value).OrderBy(x => x));
                 db.SP_TaksitSil(1, true);
-                Assert.Equal(70m, Assert.Single(db.SP_Taksitler(null)).Tutar);
+                Assert.Equal(new decimal?[] { 30m, 70m }, db.SP_Taksitler(null).Select(r => r.Tutar).OrderBy(x => x));
             }
         }
 
