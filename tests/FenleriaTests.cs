@@ -137,9 +137,12 @@ namespace Backend.Tests
             var polId = new ObjectParameter("polId", typeof(int));
             using (var db = new FenleriaEntities())
             {
-                Crm2cProcedureTests.Call(db, "SP_HavuzEkle", "policeNo", "H1", "netPrim", 10m, "tanzimTarihi", Mart, "polId", polId);
+                Crm2cProcedureTests.Call(db, "SP_HavuzEkle", "policeNo", "H1", "netPrim", 10m, "tanzimTarihi", Mart, "polId", polId,
+                                         "baslangicTarihi", Mart, "aracKullanimTarzi", "Hususi", "sigortaliUnvan", "ABC Ltd");
                 Crm2cProcedureTests.Call(db, "SP_HavuzEkle", "policeNo", "H2", "netPrim", 20m, "tanzimTarihi", Mayis, "polId", polId);
                 Assert.Equal(30m, db.TB_Havuz.Sum(h => h.NetPrim));
+                var h1 = db.TB_Havuz.Single(h => h.PoliceNo == "H1");
+                Assert.Equal(new object[] { Mart, "Hususi", "ABC Ltd" }, new object[] { h1.BaslangicTarihi, h1.AracKullanimTarzi, h1.SigortaliUnvani });
                 Assert.Null(polId.Value);
 
                 db.TB_Gorevler.Add(new TB_Gorevler { Konu = "a" });
