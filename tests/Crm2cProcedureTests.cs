@@ -285,11 +285,17 @@ namespace Backend.Tests
         public void PoliceAnalizKaynakTotalsTheMonth()
         {
             ThreePolicies();
+            Police("P4", new DateTime(2023, 3, 1), "Trafik", 999m);
+            Db.Exec("INSERT INTO TB_Acente (AcenteID, AcenteAdi) VALUES (7, 'Kaynak 7'), (8, 'Kaynak 8')");
+            Db.Exec("UPDATE TB_Police SET AKomisyon = NetPrim / 20");
             using (var db = new Crm2cEntities())
             {
-                var mart = db.Sp_Police_Analiz_Kaynak(2024, 3).Single();
-                Assert.Equal(2, mart.ToplamAdet);
-                Assert.Equal(300m, mart.Net);
+                var mart = db.Sp_Police_Analiz_Kaynak(2024, 3).ToList();
+                var yedi = mart.Single(r => r.AcenteAdi == "Kaynak 7");
+                Assert.Equal(1, yedi.ToplamAdet);
+                Assert.Equal(new decimal?[] { 100m, 10m, 5m }, new[] { yedi.Net, yedi.Komisyon, yedi.KaynakKomisyon });
+                Assert.Equal(200m, mart.Single(r => r.AcenteAdi == "Kaynak 8").Net);
+                Assert.Equal(2, mart.Count);
             }
         }
 
