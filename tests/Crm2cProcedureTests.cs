@@ -206,25 +206,27 @@ namespace Backend.Tests
         }
 
         [DbFact]
-        public void MusteriPortfoyGroupsTheCustomersPoliciesByBranch()
+        public void MusteriPortfoyGroupsTheCustomersPoliciesInForceByBranch()
         {
             ThreePolicies();
+            Db.Exec("UPDATE TB_Police SET BaslangicTarihi = TanzimTarihi, BitisTarihi = @p0", new DateTime(2025, 1, 1));
             using (var db = new Crm2cEntities())
             {
-                var rows = db.SP_Musteri_Portfoy(1, Mayis).ToList();
-                Assert.Equal(150m, Assert.Single(rows).ToplamNetPrim);
+                var rows = db.SP_Musteri_Portfoy(1, Mart).ToList();
+                Assert.Equal(100m, Assert.Single(rows).ToplamNetPrim);
                 Assert.Equal(2, db.SP_Musteri_Portfoy(null, Mayis).Count());
             }
         }
 
         [DbFact]
-        public void BorcAlacakListesiGivesTheBalanceOfEachEntry()
+        public void BorcAlacakListesiGivesTheMatchingCustomersBalancePerCurrency()
         {
-            Db.Exec("INSERT INTO TB_CariHareketler (MusID, Borc, Alacak, Aciklama) VALUES (1, 100, 30, 'prim'), (2, 50, 0, 'prim'), (1, 0, 20, 'iade')");
+            Db.Exec("INSERT INTO TB_Musteri (MusID, Adi, Soyadi) VALUES (1, 'Ali', 'Kaya'), (2, 'Veli', 'Can')");
+            Db.Exec("INSERT INTO TB_CariHareketler (MusID, Borc, Alacak, Doviz) VALUES (1, 100, 30, 'TL'), (1, 0, 20, 'TL'), (1, 10, 0, 'USD'), (2, 50, 0, 'TL')");
             using (var db = new Crm2cEntities())
             {
-                var rows = db.SP_BorcAlacakListesi("prim").ToList();
-                Assert.Equal(new[] { 50m, 70m }, rows.Select(r => r.Bakiye.Value).OrderBy(x => x));
+                var rows = db.SP_BorcAlacakListesi("Ali").ToList();
+                Assert.Equal(new[] { 10m, 50m }, rows.Select(r => r.Bakiye.Value).OrderBy(x => x));
             }
         }
 

@@ -154,12 +154,13 @@ namespace Backend.Tests
         public void MusteriCariListsTheAgencysCustomersByName()
         {
             Policies();
-            Db.Exec("INSERT INTO TB_Musteri (MusID, AcenteID) VALUES (1, 1), (2, 2)");
+            Db.Exec("INSERT INTO TB_Musteri (MusID, AcenteID, Adi, Soyadi) VALUES (1, 1, 'Ali', 'Kaya'), (2, 2, 'Veli', 'Can')");
             Db.Exec("INSERT INTO TB_CariHareketler (MusID, Borc) VALUES (1, 10), (1, 5), (2, 7)");
             using (var db = new fenleRiaEntities())
             {
                 var rows = db.Sp_Musteri_Cari1(new ObjectParameter("AcenteID", 1), new ObjectParameter("MusAdi", typeof(string))).ToList();
                 Assert.Equal("Ali Kaya", Assert.Single(rows).MusteriAdi);
+                Assert.Equal(15, rows[0].Cari);
                 Assert.Equal(2, db.Sp_Musteri_Cari(new ObjectParameter("MusAdi", typeof(string))).Count());
             }
         }

@@ -497,7 +497,15 @@ CREATE TABLE "TB_Hesap" (
     "HesapID" integer PRIMARY KEY
 );
 CREATE TABLE "TB_HesapPlani" (
-    "HesapPlaniID" integer PRIMARY KEY
+    "HesapPlaniID" integer PRIMARY KEY,
+    "HesapAdi" nvarchar,
+    "HesapIzni" int,
+    "AnaHesap" nvarchar,
+    "HesapKodu" nvarchar,
+    "isAnaHesap" bit,
+    "isVadeTarihi" bit,
+    "isKarZarar" bit,
+    "isButce" bit
 );
 CREATE TABLE "TB_Islemler" (
     "IslemID" integer PRIMARY KEY
