@@ -360,7 +360,8 @@ CREATE TABLE "TB_Gorusme" (
     "GorusmeID" integer PRIMARY KEY
 );
 CREATE TABLE "TB_Grup" (
-    "GrupID" integer PRIMARY KEY
+    "GrupID" integer PRIMARY KEY,
+    "GrupAdi" nvarchar
 );
 CREATE TABLE "TB_GuidTakip" (
     "GuidTakipID" integer PRIMARY KEY
@@ -847,7 +848,8 @@ CREATE TABLE "TB_Musteri" (
     "BabaAdi" nvarchar,
     "MusteriTemsilcisiID" int,
     "SatisTemsilcisiID" int,
-    "AdresKodu" nvarchar
+    "AdresKodu" nvarchar,
+    "GrupID" int
 );
 CREATE TABLE "TB_Nakliyat" (
     "NakliyatId" integer PRIMARY KEY
