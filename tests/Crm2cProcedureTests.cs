@@ -157,11 +157,11 @@ namespace Backend.Tests
         [DbFact]
         public void TeklifListesiAndAnalysisFollowTheStaffMember()
         {
-            Db.Exec("INSERT INTO TB_Teklif (PerID) VALUES (1), (1), (2)");
+            Db.Exec("INSERT INTO TB_Teklif (PerID, TeklifTarih) VALUES (1, @p0), (1, @p0), (2, @p0), (1, @p1)", Mart, new DateTime(2023, 3, 5));
             using (var db = new Crm2cEntities())
             {
-                Assert.Equal(2, db.SP_Teklif_Listesi(null, null, null, 1, null).Count());
-                var byStaff = db.SP_TeklifAnalizPersonel(null, null).ToList();
+                Assert.Equal(3, db.SP_Teklif_Listesi(null, null, null, 1, null).Count());
+                var byStaff = db.SP_TeklifAnalizPersonel(null, 2024).ToList();
                 Assert.Equal(2, byStaff.Single(r => r.PerID == 1).TeklifSayisi);
                 Assert.Equal(1, byStaff.Single(r => r.PerID == 2).TeklifSayisi);
             }

@@ -109,7 +109,7 @@ namespace Backend.Tests
         [DbFact]
         public void TumTekliflerPersonelCountsTheStaffMembersQuotes()
         {
-            Db.Exec("INSERT INTO TB_Teklif (PerID) VALUES (1), (1), (2)");
+            Db.Exec("INSERT INTO TB_Teklif (PerID, TeklifTarih) VALUES (1, @p0), (1, @p0), (2, @p0), (1, @p1)", Mart, new DateTime(2023, 3, 5));
             using (var db = new FenleriaEntities())
             {
                 Assert.Equal(2, db.Sp_Analiz_TumTeklifler_Personel(Mart, Mayis, 1).Single().TeklifSayisi);

@@ -1399,7 +1399,22 @@ CREATE TABLE "TB_Takvim" (
 );
 CREATE TABLE "TB_Teklif" (
     "TeklifID" integer PRIMARY KEY,
-    "PerID" int
+    "PerID" int,
+    "MusID" int,
+    "TeklifTarih" datetime,
+    "BitisTarihi" datetime,
+    "Brans" nvarchar,
+    "BransNo" int,
+    "KimlikNo" nvarchar,
+    "SigortaliAdi" nvarchar,
+    "Plaka" nvarchar,
+    "TescilBelge" nvarchar,
+    "Durum" int,
+    "SirketKodu" nvarchar,
+    "UygunFiyat" decimal,
+    "HataKodu" int,
+    "Aciklama" nvarchar,
+    "Gzamani" datetime
 );
 CREATE TABLE "TB_Trafik" (
     "trafikId" integer PRIMARY KEY,
