@@ -204,7 +204,8 @@ CREATE TABLE "TB_Dask" (
     "DaskID" integer PRIMARY KEY
 );
 CREATE TABLE "TB_Departman" (
-    "DepartmanId" integer PRIMARY KEY
+    "DepartmanId" integer PRIMARY KEY,
+    "DepartmanAdi" nvarchar
 );
 CREATE TABLE "TB_DisFirma" (
     "DisFirmaID" integer PRIMARY KEY
@@ -357,7 +358,11 @@ CREATE TABLE "TB_Gorevler" (
     "IslemZamani" datetime
 );
 CREATE TABLE "TB_Gorusme" (
-    "GorusmeID" integer PRIMARY KEY
+    "GorusmeID" integer PRIMARY KEY,
+    "PolId" int,
+    "TeklifID" int,
+    "Gzamani" datetime,
+    "Aciklama" nvarchar
 );
 CREATE TABLE "TB_Grup" (
     "GrupID" integer PRIMARY KEY,
@@ -1452,8 +1457,7 @@ CREATE TABLE "TB_Teklif" (
     "SirketKodu" nvarchar,
     "UygunFiyat" decimal,
     "HataKodu" int,
-    "Aciklama" nvarchar,
-    "Gzamani" datetime
+    "Aciklama" nvarchar
 );
 CREATE TABLE "TB_Trafik" (
     "trafikId" integer PRIMARY KEY,
