@@ -93,10 +93,12 @@ namespace Backend.Tests
         public void AnalysesCountAndSumThePeriod()
         {
             Policies();
+            Db.Exec("INSERT INTO TB_Teklif (TeklifID, TeklifTarih, Brans) VALUES (1, @p0, 'Trafik'), (2, @p0, 'Trafik'), (3, @p0, 'Kasko'), (4, @p1, 'Trafik')", Mart, Mayis);
+            Db.Exec("UPDATE TB_Police SET TeklifID = 1 WHERE PoliceNo = 'P1'");
             using (var db = new FenleriaEntities())
             {
                 var mart = db.Sp_Analiz_Brans(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31)).Single();
-                Assert.Equal(new int?[] { 2, 1, 1, 1 }, new int?[] { mart.TeklifSayisi, mart.Trafik_Teklifi, mart.Policelesen_Trafik_Teklifi, mart.Kasko_Teklifi });
+                Assert.Equal(new int?[] { 3, 2, 1, 1 }, new int?[] { mart.TeklifSayisi, mart.Trafik_Teklifi, mart.Policelesen_Trafik_Teklifi, mart.Kasko_Teklifi });
                 var trafik = db.Sp_PoliceBransAnalizAl(new DateTime(2024, 1, 1), new DateTime(2024, 12, 31)).Single(r => r.Brans == "Trafik");
                 Assert.Equal(new decimal?[] { 180m, 150m, 15m }, new[] { trafik.Toplam_Brüt_Prim, trafik.Toplam_Net_Prim, trafik.Toplam_Komisyon_Prim });
                 var policelesen = new ObjectParameter("policelesen", typeof(int));

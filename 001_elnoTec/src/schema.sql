@@ -854,7 +854,9 @@ CREATE TABLE "TB_Musteri" (
     "MusteriTemsilcisiID" int,
     "SatisTemsilcisiID" int,
     "AdresKodu" nvarchar,
-    "GrupID" int
+    "GrupID" int,
+    "ReferansKisi" nvarchar,
+    "kvkk" int
 );
 CREATE TABLE "TB_Nakliyat" (
     "NakliyatId" integer PRIMARY KEY
