@@ -78,6 +78,8 @@ namespace Backend.Tests
 
             Assert.Equal("3", new MobilTeklifler { BitisTarihi = today.AddDays(3).AddHours(20) }.KalanGun);
             Assert.Equal("-2", new MobilTeklifler { BitisTarihi = today.AddDays(-2) }.KalanGun);
+
+            Assert.Equal("2:5:", new Lead { LeadTarihi = DateTime.Now.AddHours(-2).AddMinutes(-5) }.GecenSure);
         }
 
         [Fact]

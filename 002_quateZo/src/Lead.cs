@@ -34,9 +34,9 @@ namespace quateZo
                     if (Durum == 0)
                     {
                         TimeSpan delta = DateTime.Now - LeadTarihi;
-                        // Days appear only when nonzero, and hours are never included, so 1 day 2
-                        // hours 5 minutes shows "1:5:" and 2 hours 5 minutes shows "5:".
-                        res = (delta.Days == 0 ? string.Empty : delta.Days.ToString() + ":") + delta.Minutes.ToString() + ":";
+                        // Days appear only when nonzero and hours only when days or hours are nonzero,
+                        // so 1 day 2 hours 5 minutes shows "1:2:5:" and 2 hours 5 minutes shows "2:5:".
+                        res = (delta.Days == 0 ? string.Empty : delta.Days.ToString() + ":") + (delta.Days == 0 && delta.Hours == 0 ? string.Empty : delta.Hours.ToString() + ":") + delta.Minutes.ToString() + ":";
                         //15 Dakikadan uzun sürerse hata oluştur
                         if (delta.TotalMinutes > 15)
                         {
