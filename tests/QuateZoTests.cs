@@ -57,6 +57,7 @@ namespace Backend.Tests
             Assert.Equal(600.00m, taksit.BakiyeTL);
             Assert.Equal(3050.00m, new TahsilatSurregate { Tutar = 100, Kur = 30.5f }.TutarTL);
             Assert.Equal(0m, new TahsilatSurregate { Tutar = 100 }.TutarTL);
+            Assert.Equal(1234567.89m, new TahsilatSurregate { Tutar = 1234567.89m, Kur = 1 }.TutarTL);
 
             Assert.Equal(110m, new AnalizPivot { Komisyon = 150, KaynakKomisyon = 40 }.MerkezKomisyon);
             Assert.Equal(-10m, new AnalizPivot { Komisyon = 30, KaynakKomisyon = 40 }.MerkezKomisyon);

@@ -517,18 +517,18 @@ namespace quateZo
             }
         }
         /// <summary>
-        /// The decimal is cast to float, multiplied by Kur, converted back and rounded to 2 places.
-        /// For example 100 × 30.5 gives 3050.00. Float keeps only about 7 significant digits, so
-        /// large amounts can differ slightly from an exact decimal product.
+        /// Kur is converted to decimal, multiplied with the amount and rounded to 2 places.
+        /// For example 100 × 30.5 gives 3050.00. Kur itself is a float, so the rate keeps only
+        /// about 7 significant digits.
         /// </summary>
         public decimal TutarTL
         {
             get
             {
                 // Math.Round with no mode uses banker's rounding, so an exact midpoint goes to the
-                // even cent. Convert.ToDecimal throws OverflowException if the float product is
-                // infinite, NaN or outside decimal range.
-                return Math.Round(Convert.ToDecimal((float)Tutar * Kur), 2);
+                // even cent. Convert.ToDecimal throws OverflowException if Kur is infinite, NaN or
+                // outside decimal range, and the multiplication throws it if the product is too large.
+                return Math.Round(Tutar * Convert.ToDecimal(Kur), 2);
             }
             set { }
         }
@@ -536,19 +536,19 @@ namespace quateZo
         {
             get
             {
-                return Math.Round(Convert.ToDecimal((float)AlinanTutar * Kur), 2);
+                return Math.Round(AlinanTutar * Convert.ToDecimal(Kur), 2);
             }
             set { }
         }
         /// <summary>
-        /// The TL version of Bakiye. The difference is taken in decimal first and then goes through
-        /// float, for example (500 − 200) × 2 gives 600.00.
+        /// The TL version of Bakiye. The difference is taken in decimal first and then multiplied
+        /// by Kur, for example (500 − 200) × 2 gives 600.00.
         /// </summary>
         public decimal BakiyeTL
         {
             get
             {
-                return Math.Round(Convert.ToDecimal((float)(Tutar - AlinanTutar) * Kur), 2);
+                return Math.Round((Tutar - AlinanTutar) * Convert.ToDecimal(Kur), 2);
             }
             set { }
         }
@@ -556,7 +556,7 @@ namespace quateZo
         {
             get
             {
-                return Math.Round(Convert.ToDecimal((float)OdenenTutar * Kur), 2);
+                return Math.Round(OdenenTutar * Convert.ToDecimal(Kur), 2);
             }
             set { }
         }
@@ -568,7 +568,7 @@ namespace quateZo
         {
             get
             {
-                return Math.Round(Convert.ToDecimal((float)(Tutar - OdenenTutar) * Kur), 2);
+                return Math.Round((Tutar - OdenenTutar) * Convert.ToDecimal(Kur), 2);
             }
             set { }
         }
